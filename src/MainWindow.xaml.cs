@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
 using Telerik.Windows.Controls.Charting;
 namespace WpfApplication1 {
   public partial class MainWindow : Window {
@@ -21,12 +20,12 @@ namespace WpfApplication1 {
     /// InitializeComponent.
     /// </summary>
     private static void ChartTitleChanged(DependencyObject target, DependencyPropertyChangedEventArgs args) {
-      ((ContentControl)(target as MainWindow).RadChart1.DefaultView.ChartTitle).Content = args.NewValue;
+      (target as MainWindow).RadChart1.DefaultView.ChartTitle.Content = args.NewValue;
     }
     public MainWindow() {
       this.InitializeComponent();
       SeriesMapping seriesMapping1 = new SeriesMapping();
-      seriesMapping1.SeriesDefinition = ((ISeriesDefinition)(new LineSeriesDefinition()));
+      seriesMapping1.SeriesDefinition = new LineSeriesDefinition();
       // The items are plain ints, so each item is mapped straight to its Y value.
       seriesMapping1.ItemMappings.Add(new ItemMapping("", Telerik.Windows.Controls.Charting.DataPointMember.YValue));
       seriesMapping1.ItemsSource = new int[] {

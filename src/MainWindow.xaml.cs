@@ -27,7 +27,7 @@ namespace WpfApplication1 {
       SeriesMapping seriesMapping1 = new SeriesMapping();
       seriesMapping1.SeriesDefinition = new LineSeriesDefinition();
       // The items are plain ints, so each item is mapped straight to its Y value.
-      seriesMapping1.ItemMappings.Add(new ItemMapping("", Telerik.Windows.Controls.Charting.DataPointMember.YValue));
+      seriesMapping1.ItemMappings.Add(new ItemMapping("", DataPointMember.YValue));
       seriesMapping1.ItemsSource = new int[] {
           1,
           5,

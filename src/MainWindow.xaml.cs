@@ -24,11 +24,11 @@ namespace WpfApplication1 {
     }
     public MainWindow() {
       this.InitializeComponent();
-      SeriesMapping seriesMapping1 = new SeriesMapping();
-      seriesMapping1.SeriesDefinition = new LineSeriesDefinition();
+      SeriesMapping seriesMapping = new SeriesMapping();
+      seriesMapping.SeriesDefinition = new LineSeriesDefinition();
       // The items are plain ints, so each item is mapped straight to its Y value.
-      seriesMapping1.ItemMappings.Add(new ItemMapping("", DataPointMember.YValue));
-      seriesMapping1.ItemsSource = new int[] {
+      seriesMapping.ItemMappings.Add(new ItemMapping("", DataPointMember.YValue));
+      seriesMapping.ItemsSource = new int[] {
           1,
           5,
           11,
@@ -43,7 +43,7 @@ namespace WpfApplication1 {
           5,
           10,
           12};
-      this.RadChart1.SeriesMappings.Add(seriesMapping1);
+      this.RadChart1.SeriesMappings.Add(seriesMapping);
     }
     private void Button_Click(object sender, RoutedEventArgs e) {
       this.ChartTitle = "TEST TITLE";
